@@ -76,7 +76,7 @@ namespace TerrariaTexturePack
             {
                 try
                 {
-                    stream = File.OpenRead("Content\\Images_HDTP\\Tiles_" + ((int)n).ToString() + ".png");
+                    stream = File.OpenRead("Content\\Images_HDTP\\Tiles_" + n.ToString() + ".png");
                     Main.tileTexture[n] = Texture2D.FromStream(GraphicsDevice, stream);
                     stream.Flush();
                 }
@@ -86,7 +86,7 @@ namespace TerrariaTexturePack
             {
                 try
                 {
-                    stream = File.OpenRead("Content\\Images_HDTP\\Wall_" + ((int)n).ToString() + ".png");
+                    stream = File.OpenRead("Content\\Images_HDTP\\Wall_" + n.ToString() + ".png");
                     Main.wallTexture[n] = Texture2D.FromStream(GraphicsDevice, stream);
                     stream.Flush();
                 }
